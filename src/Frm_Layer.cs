@@ -1,0 +1,61 @@
+using System;
+using System.Windows.Forms;
+
+
+namespace RaldaVel
+{
+    public partial class Frm_Layer : Form
+    {
+        private string _formtext;
+        
+        #region 构造函数
+
+        public Frm_Layer()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region 事件
+        private void panel1_MouseDown(object sender, MouseEventArgs e)
+        {
+            
+        }
+
+        #endregion
+
+        private void button61_Click(object sender, EventArgs e)
+        {
+            WindowState = FormWindowState.Minimized;
+        }
+
+        private void button71_Click(object sender, EventArgs e)
+        {
+            WindowState = FormWindowState.Maximized;
+        }
+
+        private void button81_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Caption text for both lab_Text and the window title.
+        /// </summary>
+        public string Formtext
+        {
+            get { return _formtext; }
+            set { _formtext = value; }
+        }
+
+        /// <summary>
+        /// Formtext is copied only here, at Load, so set it before the form is first shown; later
+        /// changes reach neither the caption nor the window title.
+        /// </summary>
+        private void Frm_Layer_Load(object sender, EventArgs e)
+        {
+            lab_Text.Text = Formtext;
+            Text = Formtext;
+        }
+    }
+}

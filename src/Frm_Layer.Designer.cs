@@ -53,6 +53,7 @@ namespace RaldaVel
             this.panel1.Size = new System.Drawing.Size(854, 37);
             this.panel1.TabIndex = 0;
             this.panel1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel1_MouseDown);
+            this.panel1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panel1_MouseMove);
           
             // 
             // button81

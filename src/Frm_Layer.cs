@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 
@@ -7,6 +8,7 @@ namespace RaldaVel
     public partial class Frm_Layer : Form
     {
         private string _formtext;
+        private Point _mouseDown;
         
         #region 构造函数
 
@@ -19,7 +21,13 @@ namespace RaldaVel
         #region 事件
         private void panel1_MouseDown(object sender, MouseEventArgs e)
         {
-            
+            _mouseDown = e.Location;
+        }
+
+        private void panel1_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+                Location = new Point(Left + e.X - _mouseDown.X, Top + e.Y - _mouseDown.Y);
         }
 
         #endregion

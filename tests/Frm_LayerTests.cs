@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -58,6 +59,20 @@ namespace RaldaVel.Tests
                 Field<Button>(form, "button71").PerformClick();
                 Pump(() => form.Bounds == Screen.FromControl(form).WorkingArea);
                 Assert.Equal(Screen.FromControl(form).WorkingArea, form.Bounds);
+            }
+        }
+
+        [Fact]
+        public void Drag_MovesWindowByMouseOffset()
+        {
+            using (var form = Shown())
+            {
+                var panel = Field<Panel>(form, "panel1");
+                var start = form.Location;
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 300, 10, 0) });
+                typeof(Control).GetMethod("OnMouseMove", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 0, 400, 60, 0) });
+                Pump(() => form.Location == start + new Size(100, 50));
+                Assert.Equal(start + new Size(100, 50), form.Location);
             }
         }
 

@@ -53,12 +53,11 @@ namespace RaldaVel
         public string Formtext
         {
             get { return _formtext; }
-            set { _formtext = value; }
+            set { _formtext = value; lab_Text.Text = value; Text = value; }
         }
 
         /// <summary>
-        /// Formtext is copied only here, at Load, so set it before the form is first shown; later
-        /// changes reach neither the caption nor the window title.
+        /// Formtext is copied here at Load as well; the setter passes later changes on.
         /// </summary>
         private void Frm_Layer_Load(object sender, EventArgs e)
         {

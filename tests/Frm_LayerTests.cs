@@ -31,12 +31,15 @@ namespace RaldaVel.Tests
         }
 
         [Fact]
-        public void Caption_ShowsFormtext()
+        public void Caption_ShowsFormtext_AtLoadAndAfter()
         {
             using (var form = Shown())
             {
                 Assert.Equal("RaldaVel", Field<Label>(form, "lab_Text").Text);
                 Assert.Equal("RaldaVel", form.Text);
+                form.Formtext = "Other";
+                Assert.Equal("Other", Field<Label>(form, "lab_Text").Text);
+                Assert.Equal("Other", form.Text);
             }
         }
 

@@ -39,7 +39,7 @@ namespace RaldaVel
 
         private void button71_Click(object sender, EventArgs e)
         {
-            WindowState = FormWindowState.Maximized;
+            WindowState = WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized;
         }
 
         private void button81_Click(object sender, EventArgs e)
